@@ -1,0 +1,7 @@
+// Stand-in for NGUI's UILabel: holds the text it would draw.
+using UnityEngine;
+
+public class UILabel : MonoBehaviour
+{
+    public string text;
+}

@@ -13,6 +13,7 @@ public class JobTests
                 Assert.Equal(rim, plane.GetComponent<Renderer>().material.name);
         }
         Assert.StartsWith(size, controller.infoSize.text);
+        Assert.EndsWith("-" + size, controller.infoTyre.text);
     }
 
     [Fact]

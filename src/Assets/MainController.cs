@@ -385,7 +385,7 @@ public class MainController : MonoBehaviour {
         data[2] = "18x8";
         data[3] = "35 mm";
         data[4] = "5-114";
-        data[5] = "245/40-19";
+        data[5] = "245/40-18";
         data[6] = "$714.95";
         data[7] = "http://www.lancershop.com/customer/product.php?productid=8662&cat=244&page=1";
         data[8] = "$NA";

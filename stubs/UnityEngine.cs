@@ -65,10 +65,10 @@ namespace UnityEngine
     public static class Resources
     {
         // Loads a material shipped as Resources/<path>.mat beside the build; null where none is.
-        public static Object Load(string path, System.Type systemTypeInstance)
+        public static Object Load(string path, System.Type type)
         {
             string file = Path.Combine(System.AppContext.BaseDirectory, "Resources", path + ".mat");
-            if (!systemTypeInstance.IsAssignableFrom(typeof(Material)) || !File.Exists(file))
+            if (!type.IsAssignableFrom(typeof(Material)) || !File.Exists(file))
                 return null;
             Material material = new Material();
             foreach (string line in File.ReadLines(file))
